@@ -1,0 +1,6 @@
+namespace Obravel.Protocol.BaseNetwork
+{
+    public abstract class NetworkActions<T> where T : NetworkAction
+    {
+    }
+}

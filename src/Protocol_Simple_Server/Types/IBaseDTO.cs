@@ -1,0 +1,6 @@
+namespace Obravel.ByteParser.Types
+{
+    public interface IBaseDTO
+    {
+    }
+}
