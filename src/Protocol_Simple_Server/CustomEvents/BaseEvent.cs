@@ -4,9 +4,9 @@ using Obravel.Protocol.RequestAndResponse;
 
 namespace Obravel.Protocol.CustomEvents
 {
-    public abstract class BaseEvent<T, T1, TR1> : BaseEvent where T : IBaseResponse, new() where T1 : struct where TR1 : IBaseDTO, new()
+    public abstract class BaseEvent<TResponse, T1, TDTO> : BaseEvent where TResponse : IBaseResponse, new() where T1 : struct where TDTO : IBaseDTO, new()
     {
-        public void Send(T dataContract, TR1 changePropertiesDTO, IPeer peer)
+        public void Send(TResponse dataContract, TDTO changePropertiesDTO, IPeer peer)
         {
             peer.Send(Code, dataContract, changePropertiesDTO);
         }
